@@ -46,16 +46,21 @@ namespace Sellerix.Purchases.Global.Common.Tests
         public void StoredNumbersStay()
         {
             Assert.Equal(typeof(byte), Enum.GetUnderlyingType(typeof(CustomSettingsType)));
-            Assert.Equal(new[] { 0, 1, 2, 10, 11, 12, 13, 20, 30, 40, 50, 51, 52 },
-                typeof(CustomSettingsType).GetFields().Where(f => f.IsStatic).Select(f => (int)(byte)f.GetValue(null)));
+            Assert.Equal(new[] { 0, 1, 2, 10, 11, 12, 13, 20, 30, 40, 50, 51, 52 }, DeclaredNumbers(typeof(CustomSettingsType)));
 
             Assert.Equal(typeof(byte), Enum.GetUnderlyingType(typeof(PurchaseStatusType)));
-            Assert.Equal(new[] { 0, 1, 2, 3 },
-                typeof(PurchaseStatusType).GetFields().Where(f => f.IsStatic).Select(f => (int)(byte)f.GetValue(null)));
+            Assert.Equal(new[] { 0, 1, 2, 3 }, DeclaredNumbers(typeof(PurchaseStatusType)));
 
             Assert.Equal(typeof(int), Enum.GetUnderlyingType(typeof(PurchaseSystemType)));
-            Assert.Equal(Enumerable.Range(0, 13),
-                typeof(PurchaseSystemType).GetFields().Where(f => f.IsStatic).Select(f => (int)f.GetValue(null)));
+            Assert.Equal(Enumerable.Range(0, 13), DeclaredNumbers(typeof(PurchaseSystemType)));
+        }
+
+        /// <summary>
+        /// The members' stored numbers in declaration order.
+        /// </summary>
+        private static int[] DeclaredNumbers(Type type)
+        {
+            return type.GetFields().Where(f => f.IsStatic).Select(f => Convert.ToInt32(f.GetRawConstantValue())).ToArray();
         }
     }
 }
